@@ -7,7 +7,7 @@ namespace omnitymono.DLLExports
     /// Shader to display final pass
     /// </summary>
     internal partial class FinalPassShaderOmnity4Alpha {
-        static String shadername = "Mitebex/Omnity/Equirectangular2";
+        static String shadername = "Mitebex/Omnity/FinalPass4Alpha";
 
         /// <summary>
         /// Apply this shader to an object
