@@ -1,13 +1,33 @@
 using System;
 using OmnityBRAVANIANamespace;
+using UnityEngine;
 
 /// <summary>
-/// Does the engine's part: reads standard input one line a frame and prints what the plug-in holds.
+/// Does the engine's part: makes the Omnity GameObject, starts it, then reads standard input one line a
+/// frame. The line says what the user clicks or types that frame, or asks for a library call; each frame
+/// sends Update and OnGUI and prints the GUI.
 /// </summary>
 static class Program
 {
+    static OmnityPerspectiveMatrix perspectiveMatrix = new OmnityPerspectiveMatrix();
+    static OmnityProjectorType? widgetProjectorType = null;
+
     static void Main()
     {
+        // As a host would: the window settings move and resize the window.
+        Omnity.onResizeWindowFunctionCallback = delegate (Omnity anOmnity)
+        {
+            var helper = anOmnity.omnityFullScreenHelper;
+            bool fullScreen = helper.fullScreenMode == OmnityFullScreenMode.ApplicationDefault ? Screen.fullScreen : helper.fullScreenMode == OmnityFullScreenMode.FullScreen;
+            Screen.SetResolution((int)helper.goalWindowPosAndRes.width, (int)helper.goalWindowPosAndRes.height, fullScreen);
+            Console.WriteLine("window moved to " + helper.goalWindowPosAndRes.x + "," + helper.goalWindowPosAndRes.y + ", " + Screen.width + "x" + Screen.height + (Screen.fullScreen ? " full screen" : " windowed"));
+        };
+
+        var omnityObject = new GameObject("Omnity");
+        omnityObject.AddComponent<Omnity>();
+        omnityObject.SendMessage("Start");
+
+        int frame = 0;
         string line;
         while ((line = Console.ReadLine()) != null)
         {
@@ -15,12 +35,37 @@ static class Program
             string argument = words.Length > 1 ? words[1] : string.Empty;
             switch (words.Length > 0 ? words[0] : string.Empty)
             {
+                case "click":
+                    GUILayout.Click(argument);
+                    break;
+                case "type":
+                    int equals = argument.IndexOf('=');
+                    GUILayout.Type(argument.Substring(0, Math.Max(equals, 0)), argument.Substring(equals + 1));
+                    break;
+                case "hold":
+                    Input.SetKey(Enum.Parse<KeyCode>(argument), true);
+                    break;
+                case "release":
+                    Input.SetKey(Enum.Parse<KeyCode>(argument), false);
+                    break;
                 case "blendmesh":
                     PrintBlendMesh(argument);
+                    break;
+                case "matrix":
+                    widgetProjectorType = Enum.Parse<OmnityProjectorType>(argument);
+                    Console.Write(perspectiveMatrix.GetMatrix(widgetProjectorType.Value));
                     break;
                 case "quit":
                     return;
             }
+
+            Console.WriteLine("--- frame " + ++frame);
+            omnityObject.SendMessage("Update");
+            omnityObject.SendMessage("OnGUI");
+            // The matrix's widget is drawn from the first matrix line on, for that projector type.
+            if (widgetProjectorType != null)
+                perspectiveMatrix.DrawWidget(widgetProjectorType.Value);
+            Console.WriteLine(GUILayout.EndFrame());
         }
     }
 

@@ -459,6 +459,9 @@ public class OmnityFullScreenHelper
    applyOnLoad = ReadElementBoolDefault(nav, ".//applyOnLoad", false);
    goalWindowPosAndRes = ReadElementRectDefault(nav, ".//goalWindowPosAndRes", goalWindowPosAndRes);
    fullScreenMode = ReadElementEnumDefault<OmnityFullScreenMode>(nav, ".//fullScreenMode", fullScreenMode);
+   // DoUpdate applies the loaded window once, when there is a resize callback and Left Shift is not held.
+   if (applyOnLoad && Omnity.onResizeWindowFunctionCallback != null && !Input.GetKey(KeyCode.LeftShift))
+    doResize = Omnity.anOmnity;
   }
  }
 

@@ -1,0 +1,6 @@
+public enum OmnityProjectorType
+{
+ Rectilinear,
+ FisheyeFullDome,
+ FisheyeTruncated
+}

@@ -1,0 +1,29 @@
+// Stand-in for the game engine's rectangle.
+namespace UnityEngine
+{
+    public struct Rect
+    {
+        public float x;
+        public float y;
+        public float width;
+        public float height;
+
+        public Rect(float x, float y, float width, float height)
+        {
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
+        }
+
+        public override string ToString()
+        {
+            return ToString("F2");
+        }
+
+        public string ToString(string format)
+        {
+            return "(x:" + x.ToString(format) + ", y:" + y.ToString(format) + ", width:" + width.ToString(format) + ", height:" + height.ToString(format) + ")";
+        }
+    }
+}
