@@ -12,6 +12,10 @@ static class Program
     static OmnityPerspectiveMatrix perspectiveMatrix = new OmnityPerspectiveMatrix();
     static OmnityProjectorType? widgetProjectorType = null;
 
+    // What the media player would hand the clip mapper: its latest texture, and whether it is upside down.
+    static Texture latestTexture = new Texture2D(1920, 1080) { name = "movie" };
+    static bool latestFlipY = false;
+
     static void Main()
     {
         // As a host would: the window settings move and resize the window.
@@ -25,6 +29,9 @@ static class Program
 
         var omnityObject = new GameObject("Omnity");
         omnityObject.AddComponent<Omnity>();
+        var clipMapper = omnityObject.AddComponent<OmnityBRAVANIAClipMapper>();
+        clipMapper.getLatestTextureCallback = () => latestTexture;
+        clipMapper.getLatestFlipY = () => latestFlipY;
         omnityObject.SendMessage("Start");
 
         int frame = 0;
@@ -55,6 +62,13 @@ static class Program
                     widgetProjectorType = Enum.Parse<OmnityProjectorType>(argument);
                     Console.Write(perspectiveMatrix.GetMatrix(widgetProjectorType.Value));
                     break;
+                case "texture":
+                    // A new texture from the media player: texture <name> <width> <height> [flipY]
+                    string[] texture = argument.Split(' ');
+                    latestTexture = new Texture2D(int.Parse(texture[1]), int.Parse(texture[2])) { name = texture[0] };
+                    latestFlipY = texture.Length > 3 && texture[3] == "flipY";
+                    clipMapper.onNewTextureCallback(latestTexture);
+                    break;
                 case "quit":
                     return;
             }
@@ -66,6 +80,20 @@ static class Program
             if (widgetProjectorType != null)
                 perspectiveMatrix.DrawWidget(widgetProjectorType.Value);
             Console.WriteLine(GUILayout.EndFrame());
+            PrintScreens(omnityObject.transform);
+        }
+    }
+
+    static void PrintScreens(Transform omnity)
+    {
+        Transform screen;
+        for (int dex = 0; (screen = omnity.Find("BRAVANIA Screen " + dex)) != null; dex++)
+        {
+            var renderer = screen.GetComponent<Renderer>();
+            var material = renderer.material;
+            Console.WriteLine(screen.gameObject.name + (renderer.enabled ? "" : " (hidden)") + ": layer " + screen.gameObject.layer + ", shader " + material.shader.name
+                + ", keywords [" + string.Join(" ", material.shaderKeywords) + "], texture " + (material.mainTexture ? material.mainTexture.name + " " + material.mainTexture.filterMode + " " + material.mainTexture.wrapMode : "none")
+                + ", offset " + material.mainTextureOffset + ", scale " + material.mainTextureScale);
         }
     }
 

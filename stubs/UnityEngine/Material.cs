@@ -4,6 +4,10 @@ namespace UnityEngine
     public class Material : Object
     {
         public Shader shader;
+        public Texture mainTexture;
+        public Vector2 mainTextureOffset = new Vector2(0, 0);
+        public Vector2 mainTextureScale = new Vector2(1, 1);
+        public string[] shaderKeywords = new string[0];
 
         public Material(Shader shader)
         {

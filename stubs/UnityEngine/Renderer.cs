@@ -6,4 +6,8 @@ namespace UnityEngine
         public bool enabled = true;
         public Material material;
     }
+
+    public class MeshRenderer : Renderer
+    {
+    }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.XPath;
 using UnityEngine;
+using static OmnityHelperFunctions;
 
 namespace OmnityBRAVANIANamespace
 {
@@ -495,6 +496,8 @@ namespace OmnityBRAVANIANamespace
 						screenShapes[dex].renderer.material.mainTextureScale = new Vector2(mc.sourceClip.width, mc.sourceClip.height);
 						screenShapes[dex].renderer.material.mainTextureOffset = new Vector2(mc.sourceClip.x, mc.sourceClip.y);
 					}
+
+					screenShapes[dex].renderer.material.shaderKeywords = listOfActiveKeyWords.ToArray();
 				}
 				
 				dex++;

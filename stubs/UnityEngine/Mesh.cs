@@ -1,0 +1,10 @@
+// Stand-in for the game engine's mesh: it holds its arrays; nothing is uploaded or drawn.
+namespace UnityEngine
+{
+    public class Mesh : Object
+    {
+        public Vector3[] vertices = new Vector3[0];
+        public Vector2[] uv = new Vector2[0];
+        public int[] triangles = new int[0];
+    }
+}
