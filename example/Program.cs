@@ -1,4 +1,6 @@
 using System;
+using System.Xml;
+using Explorer.Objects;
 using OmnityBRAVANIANamespace;
 using UnityEngine;
 
@@ -15,6 +17,10 @@ static class Program
     // What the media player would hand the clip mapper: its latest texture, and whether it is upside down.
     static Texture latestTexture = new Texture2D(1920, 1080) { name = "movie" };
     static bool latestFlipY = false;
+
+    // A view frustum under an object at the origin, seen by a camera 1000 units behind it.
+    static ViewFrustum viewFrustum = null;
+    static Explorer.Camera.Camera frustumCamera = new Explorer.Camera.Camera { transformOrigin = new Ranger.Vector3(0, 0, -1000) };
 
     static void Main()
     {
@@ -33,6 +39,10 @@ static class Program
         clipMapper.getLatestTextureCallback = () => latestTexture;
         clipMapper.getLatestFlipY = () => latestFlipY;
         omnityObject.SendMessage("Start");
+
+        // Twenty frames a second.
+        Time.deltaTime = 0.05f;
+        frustumCamera.settings.doShowViewFrustums = true;
 
         int frame = 0;
         string line;
@@ -69,6 +79,13 @@ static class Program
                     latestFlipY = texture.Length > 3 && texture[3] == "flipY";
                     clipMapper.onNewTextureCallback(latestTexture);
                     break;
+                case "frustum":
+                    // frustum <file>: parse its ViewFrustum element; frustum hide / frustum show: the camera's setting.
+                    if (argument == "hide" || argument == "show")
+                        frustumCamera.settings.doShowViewFrustums = argument == "show";
+                    else
+                        ParseViewFrustum(argument);
+                    break;
                 case "quit":
                     return;
             }
@@ -81,7 +98,32 @@ static class Program
                 perspectiveMatrix.DrawWidget(widgetProjectorType.Value);
             Console.WriteLine(GUILayout.EndFrame());
             PrintScreens(omnityObject.transform);
+            if (viewFrustum != null)
+            {
+                viewFrustum.Update();
+                viewFrustum.PostCameraUpdate(frustumCamera);
+                PrintViewFrustum();
+            }
         }
+    }
+
+    static void ParseViewFrustum(string file)
+    {
+        var document = new XmlDocument();
+        document.Load(file);
+        viewFrustum = ViewFrustum.Parse(document.DocumentElement, new SystemObject("Probe"));
+        if (viewFrustum == null)
+            Console.WriteLine("no view frustum: it needs an id");
+    }
+
+    static void PrintViewFrustum()
+    {
+        GameObject frustumObject = GameObject.Find("Probe ViewFrustum");
+        var renderer = frustumObject.GetComponent<MeshRenderer>();
+        Vector3[] vertices = frustumObject.GetComponent<MeshFilter>().mesh.vertices;
+        Console.WriteLine("view frustum " + viewFrustum.TypeName() + (renderer.enabled ? " shown" : " hidden") + ", shader " + renderer.material.shader.name + ", texture " + renderer.material.mainTexture
+            + ", tint " + renderer.material.GetColor("_TintColor") + ", " + vertices.Length + " vertices, the first line's quad "
+            + vertices[0] + " " + vertices[1] + " " + vertices[2] + " " + vertices[3]);
     }
 
     static void PrintScreens(Transform omnity)

@@ -5,6 +5,15 @@ namespace UnityEngine
     {
         public Vector3[] vertices = new Vector3[0];
         public Vector2[] uv = new Vector2[0];
+        public Vector3[] normals = new Vector3[0];
+        public Color[] colors = new Color[0];
         public int[] triangles = new int[0];
+
+        /// <summary>
+        /// Bounds serve culling, which the stand-in does not do.
+        /// </summary>
+        public void RecalculateBounds()
+        {
+        }
     }
 }

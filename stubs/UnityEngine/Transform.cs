@@ -8,6 +8,9 @@ namespace UnityEngine
         readonly List<Transform> children = new List<Transform>();
         Transform parentTransform;
 
+        public Vector3 localPosition = Vector3.zero;
+        public Quaternion localRotation = Quaternion.identity;
+
         public Transform parent
         {
             get { return parentTransform; }

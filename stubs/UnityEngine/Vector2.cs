@@ -12,6 +12,8 @@ namespace UnityEngine
             this.y = y;
         }
 
+        public static Vector2 zero { get { return new Vector2(0, 0); } }
+
         public override string ToString()
         {
             return "(" + x + ", " + y + ")";

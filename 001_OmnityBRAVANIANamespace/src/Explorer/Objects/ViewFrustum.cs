@@ -1,3 +1,4 @@
+using System.Xml;
 using EcmaScript;
 using Common.Animation;
 using Common.Time;
@@ -559,9 +560,9 @@ namespace Explorer.Objects {
 		}
 
 		public override void Update() {
-			// Only the color transition is advanced here. The alpha modifier controller's value is
-			// read but not updated in this class.
+			// Both transitions are advanced here: the color and the alpha modifier.
 			_colorControl.Update ();
+			_alphaModifierControl.Update ();
 		}
 
 		public override void PostCameraUpdate(Explorer.Camera.Camera explorerCamera) {
