@@ -134,7 +134,7 @@ static class Program
             var renderer = screen.GetComponent<Renderer>();
             var material = renderer.material;
             Console.WriteLine(screen.gameObject.name + (renderer.enabled ? "" : " (hidden)") + ": layer " + screen.gameObject.layer + ", shader " + material.shader.name
-                + ", keywords [" + string.Join(" ", material.shaderKeywords) + "], texture " + (material.mainTexture ? material.mainTexture.name + " " + material.mainTexture.filterMode + " " + material.mainTexture.wrapMode : "none")
+                + ", keywords [" + string.Join(" ", material.shaderKeywords) + "], texture " + (material.mainTexture ? material.mainTexture.name + " " + material.mainTexture.width + "x" + material.mainTexture.height + " " + material.mainTexture.filterMode + " " + material.mainTexture.wrapMode : "none")
                 + ", offset " + material.mainTextureOffset + ", scale " + material.mainTextureScale);
         }
     }

@@ -95,7 +95,7 @@ public class ClipMapperTests
         Assert.False(clipMapper.enabled);
         Assert.Null(Screen(omnity, 0));
         Assert.DoesNotContain("BRAVANIAClipMapper", OmnityHost.Frame(omnity, "Save"));
-        Assert.False(File.ReadAllText(Path.Combine(folder, "BRAVANIAClipMapper.xml")).Contains("<layer>0</layer>"));
+        Assert.Equal(TwoClips, File.ReadAllText(Path.Combine(folder, "BRAVANIAClipMapper.xml")));
 
         clipMapper.onNewTextureCallback(movie);
         Assert.Null(Screen(omnity, 0));

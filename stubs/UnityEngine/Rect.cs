@@ -16,11 +16,6 @@ namespace UnityEngine
             this.height = height;
         }
 
-        public override string ToString()
-        {
-            return ToString("F2");
-        }
-
         public string ToString(string format)
         {
             return "(x:" + x.ToString(format) + ", y:" + y.ToString(format) + ", width:" + width.ToString(format) + ", height:" + height.ToString(format) + ")";
