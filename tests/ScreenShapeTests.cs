@@ -17,17 +17,22 @@ public class ScreenShapeTests
     {
         try
         {
-            foreach (bool byName in new[] { false, true })
+            foreach (bool fromSource in new[] { false, true })
             {
-                FinalPassSetup.useShaderSource = byName;
-                Assert.Equal("Mitebex/Omnity/FinalPass4", Spawn(ScreenShape.FinalPassShaderType.Omnity4).material.shader.name);
-                Assert.Equal("Mitebex/Omnity/FinalPass4Alpha", Spawn(ScreenShape.FinalPassShaderType.Omnity4Alpha).material.shader.name);
+                FinalPassSetup.useShaderSource = fromSource;
+                string logged = ConsoleLog.Capture(() =>
+                {
+                    Assert.Equal("Mitebex/Omnity/FinalPass4", Spawn(ScreenShape.FinalPassShaderType.Omnity4).material.shader.name);
+                    Assert.Equal("Mitebex/Omnity/FinalPass4Alpha", Spawn(ScreenShape.FinalPassShaderType.Omnity4Alpha).material.shader.name);
+                });
+                // Only the lookup by name logs the shader it loads.
+                Assert.Equal(!fromSource, logged.Contains("loading shader"));
                 Assert.Equal("Custom/Name", Spawn(ScreenShape.FinalPassShaderType.Custom).material.shader.name);
             }
         }
         finally
         {
-            FinalPassSetup.useShaderSource = false;
+            FinalPassSetup.useShaderSource = true;
         }
     }
 

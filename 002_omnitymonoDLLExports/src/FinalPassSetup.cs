@@ -6,8 +6,8 @@ namespace omnitymono.DLLExports
     public static class FinalPassSetup
     {
         /// <summary>
-        /// When set, the final pass shaders are looked up by name; otherwise they are built from their embedded source.
+        /// When set, the final pass shaders are built from their embedded source; otherwise they are looked up by name.
         /// </summary>
-        public static bool useShaderSource = false;
+        public static bool useShaderSource = true;
     }
 }

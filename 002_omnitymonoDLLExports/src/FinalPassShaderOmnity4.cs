@@ -11,9 +11,9 @@ namespace omnitymono.DLLExports
         static string shadername = "Mitebex/Omnity/FinalPass4";
         internal static void Apply(UnityEngine.Renderer r)
         {
-            // When the flag is set, the installed shader is looked up by name; otherwise a
-            // material is built from the embedded shader source.
-            if (FinalPassSetup.useShaderSource)
+            // When the flag is set, a material is built from the embedded shader source;
+            // otherwise the installed shader is looked up by name.
+            if (!FinalPassSetup.useShaderSource)
             {
                 Debug.Log("loading shader " + shadername);
                 // Each call assigns a new material instance to this renderer.

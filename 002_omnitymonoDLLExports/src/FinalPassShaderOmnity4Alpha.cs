@@ -14,9 +14,9 @@ namespace omnitymono.DLLExports
         /// </summary>
         internal static void Apply(Renderer r)
         {
-            // The setup flag picks the source: when set, the shader is looked up by name;
-            // otherwise the material is built from compiled.
-            if (FinalPassSetup.useShaderSource)
+            // The setup flag picks the source: when set, the material is built from compiled;
+            // otherwise the shader is looked up by name.
+            if (!FinalPassSetup.useShaderSource)
             {
                 Debug.Log("loading shader " + shadername);
                 // Each call creates a new Material, so every renderer gets its own instance.
