@@ -27,7 +27,7 @@ public class BlendMeshTests
             "PERSPECTIVE_LEFT 40\nPERSPECTIVE_RIGHT 41\nPERSPECTIVE_TOP 42\nPERSPECTIVE_BOTTOM 43\nGAMMA 2.2\n" +
             "ORTHO_LEFT -1\nORTHO_TOP 0.5\n" +
             "100 200\t255 0.25 0.75\n" +
-            "10 20 128 0 1\n" +
+            "10 20 128.5 0 1\n" +
             "[0 1 2]\n" +
             "WHATEVER 1 2\n" +
             "NATIVEYRES 1080\n"));
@@ -59,6 +59,7 @@ public class BlendMeshTests
         Assert.Equal(255, blendMesh.meshVertices[0].intensity);
         Assert.Equal(0.75f, blendMesh.meshVertices[0].uv.y);
         Assert.Equal(1060f, blendMesh.meshVertices[1].XY.y);
+        Assert.Equal(128, blendMesh.meshVertices[1].intensity);
 
         var face = Assert.Single(blendMesh.meshFaces);
         Assert.Equal(new[] { 0, 2, 1 }, new[] { face.indicies0, face.indicies1, face.indicies2 });

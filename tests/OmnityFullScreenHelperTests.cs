@@ -76,5 +76,10 @@ public class OmnityFullScreenHelperTests
         OmnityHelperFunctions.LoadXML(file, nav => read.ReadXML("OmnityFullScreenHelper", nav));
         Assert.False(read.applyOnLoad);
         Assert.Equal(saved.goalWindowPosAndRes, read.goalWindowPosAndRes);
+
+        // Each element is read from its own values.
+        File.WriteAllText(file, "<Omnity><OmnityFullScreenHelper><applyOnLoad>False</applyOnLoad></OmnityFullScreenHelper><OmnityFullScreenHelper><applyOnLoad>True</applyOnLoad></OmnityFullScreenHelper></Omnity>");
+        OmnityHelperFunctions.LoadXML(file, nav => read.ReadXML("OmnityFullScreenHelper", nav));
+        Assert.True(read.applyOnLoad);
     }
 }

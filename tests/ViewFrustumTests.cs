@@ -66,6 +66,10 @@ public class ViewFrustumTests
         Vector3 farCorner = (vertices[2] + vertices[3]) * 0.5f;
         Assert.Equal(new[] { -20f, -10f, 10f }, new[] { farCorner.x, farCorner.y, farCorner.z });
         Assert.Equal(2 * new Ranger.Vector3(-20, -10, 1010).magnitude / 1000, (vertices[3] - vertices[2]).magnitude, 4);
+        // Every line has a width, the rectangle's vertical lines too; the lines at the apex have no length.
+        for (int i = 0; i < vertices.Length; i += 4)
+            if ((vertices[i + 2] - vertices[i]).magnitude > 1)
+                Assert.True((vertices[i + 1] - vertices[i]).magnitude > 1);
 
         Assert.True(renderer.enabled);
         float alpha = Tint().a;
@@ -82,6 +86,11 @@ public class ViewFrustumTests
         Frame(viewFrustum, camera);
         Assert.False(renderer.enabled);
         Assert.Equal(0.25f, Tint().a, 4);
+
+        GameObject frustumObject = FrustumObject();
+        Mesh mesh = frustumObject.GetComponent<MeshFilter>().mesh;
+        viewFrustum.Dispose();
+        Assert.False(frustumObject || mesh || renderer.material);
     }
 
     [Fact]

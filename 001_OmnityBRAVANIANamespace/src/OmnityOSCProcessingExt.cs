@@ -288,9 +288,7 @@ public class OmnityPerspectiveMatrix
   fovB = ReadElementFloatDefault(nav, ".//fovB", fovB);
   near = ReadElementFloatDefault(nav, ".//near", near);
   far = ReadElementFloatDefault(nav, ".//far", far);
-  // This path starts at the parent node, unlike the others, so a matching element can be found
-  // outside this object's own subtree.
-  orthographicSize = ReadElementFloatDefault(nav, "..//orthographicSize", orthographicSize);
+  orthographicSize = ReadElementFloatDefault(nav, ".//orthographicSize", orthographicSize);
   matrixMode = ReadElementEnumDefault<MatrixMode>(nav, ".//matrixMode", matrixMode);
   flipHorizontal = ReadElementBoolDefault(nav, ".//FlipHorizontal", flipHorizontal);
  }
@@ -327,10 +325,6 @@ public class OmnityPerspectiveMatrix
   HorizontalFOV = 3,
   // Custom matrix modes, over-write the member to get your own.
   Special_0 = 10,
-  /// <summary>
-  /// Special_11 and Special_12 share values 11 and 12 with Special_1 and Special_2, so parsing or
-  /// printing those values can give either name.
-  /// </summary>
   Special_1 = 11,
   Special_2 = 12,
   Special_3 = 13,
@@ -341,8 +335,8 @@ public class OmnityPerspectiveMatrix
   Special_8 = 18,
   Special_9 = 19,
   Special_10 = 20,
-  Special_11 = 11,
-  Special_12 = 12
+  Special_11 = 21,
+  Special_12 = 22
  }
 }
 
@@ -450,15 +444,13 @@ public class OmnityFullScreenHelper
 
  public void ReadXML(string className, System.Xml.XPath.XPathNavigator nav)
  {
-  // Every pass of the loop reads from the original nav, not from the iterator, so several matching
-  // elements all give the same values.
   var l_iter = nav.Select("(//" + className + ")");
   while (l_iter.MoveNext())
   {
    // A missing applyOnLoad element reads as false rather than keeping the current value.
-   applyOnLoad = ReadElementBoolDefault(nav, ".//applyOnLoad", false);
-   goalWindowPosAndRes = ReadElementRectDefault(nav, ".//goalWindowPosAndRes", goalWindowPosAndRes);
-   fullScreenMode = ReadElementEnumDefault<OmnityFullScreenMode>(nav, ".//fullScreenMode", fullScreenMode);
+   applyOnLoad = ReadElementBoolDefault(l_iter.Current, ".//applyOnLoad", false);
+   goalWindowPosAndRes = ReadElementRectDefault(l_iter.Current, ".//goalWindowPosAndRes", goalWindowPosAndRes);
+   fullScreenMode = ReadElementEnumDefault<OmnityFullScreenMode>(l_iter.Current, ".//fullScreenMode", fullScreenMode);
    // DoUpdate applies the loaded window once, when there is a resize callback and Left Shift is not held.
    if (applyOnLoad && Omnity.onResizeWindowFunctionCallback != null && !Input.GetKey(KeyCode.LeftShift))
     doResize = Omnity.anOmnity;

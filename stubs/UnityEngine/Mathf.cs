@@ -23,6 +23,11 @@ namespace UnityEngine
             return (float)Math.Tan(f);
         }
 
+        public static float Abs(float f)
+        {
+            return Math.Abs(f);
+        }
+
         /// <summary>
         /// t is clamped to 0..1.
         /// </summary>

@@ -15,5 +15,14 @@ namespace UnityEngine
         public void RecalculateBounds()
         {
         }
+
+        public void Clear()
+        {
+            vertices = new Vector3[0];
+            uv = new Vector2[0];
+            normals = new Vector3[0];
+            colors = new Color[0];
+            triangles = new int[0];
+        }
     }
 }

@@ -4,10 +4,19 @@ namespace UnityEngine
     public class Object
     {
         public string name = string.Empty;
+        bool destroyed;
 
+        /// <summary>
+        /// A destroyed object tests as none, as the engine's does.
+        /// </summary>
         public static implicit operator bool(Object obj)
         {
-            return !ReferenceEquals(obj, null);
+            return !ReferenceEquals(obj, null) && !obj.destroyed;
+        }
+
+        public static void Destroy(Object obj)
+        {
+            obj.destroyed = true;
         }
 
         public override string ToString()

@@ -268,9 +268,9 @@ namespace OmnityBRAVANIANamespace
             string[] parts = s.Split(" "[0]);
             int i = 0;
             mv.XY = new Vector2(float.Parse(parts[i++]), float.Parse(parts[i++]));
-            // IsMeshVertex accepts any number here, but int.Parse throws unless the intensity is
-            // written as a whole number.
-            mv.intensity = int.Parse(parts[i++]);
+            // IsMeshVertex accepts any number here, so the intensity is read as a number and its
+            // decimal part dropped.
+            mv.intensity = (int)float.Parse(parts[i++]);
             mv.uv = new Vector2(float.Parse(parts[i++]), float.Parse(parts[i++]));
 
             return mv;

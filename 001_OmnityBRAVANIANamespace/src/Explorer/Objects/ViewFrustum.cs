@@ -478,6 +478,8 @@ namespace Explorer.Objects {
 			
 			// Only the vertex count is set here. The actual positions are written every frame in
 			// PostCameraUpdate, because the quad width depends on the distance to the camera.
+			// Clearing first drops the old triangles, which may index beyond a smaller new array.
+			mesh.Clear ();
 			mesh.vertices = new Vector3[vertices.Length * 4];
 			mesh.uv = uv;
 			mesh.normals = normals;
@@ -621,8 +623,9 @@ namespace Explorer.Objects {
 
 				Vector3 v1 = (vertices [(2 * i) + 1] - vertices [(2 * i)]).normalized;
 				// The two widening directions are perpendicular to the segment and to each other.
-				// They form the two crossed quads, so the line stays visible from any side.
-				Vector3 v2 = Vector3.Cross (Vector3.up, v1).normalized;
+				// They form the two crossed quads, so the line stays visible from any side. A line
+				// along the up axis is widened across the forward axis instead.
+				Vector3 v2 = Vector3.Cross (Mathf.Abs (v1.y) < 0.999f ? Vector3.up : Vector3.forward, v1).normalized;
 				Vector3 v3 = Vector3.Cross (v1, v2).normalized;
 
 				currentVertices [(i * 8)] = vertices [(2 * i)] - (v2 * distance1);
@@ -654,7 +657,10 @@ namespace Explorer.Objects {
 				_alphaModifierControl = null;
 				alpha = null;
 
-				// The reference is dropped without destroying the Unity game object.
+				// The game object, its mesh and its material are destroyed with the frustum.
+				UnityEngine.Object.Destroy (renderer.material);
+				UnityEngine.Object.Destroy (mesh);
+				UnityEngine.Object.Destroy (gameObject);
 				gameObject = null;
 			}
 
