@@ -6,7 +6,7 @@ using static OmnityHelperFunctions;
 [Serializable]
 public class OmnityPerspectiveMatrix
 {
- private bool? lastComputedWasHorizontal = null;
+ private bool? lastComputedFlipHorizontal = null;
  
 
  public MatrixMode matrixMode = MatrixMode.Default;
@@ -188,8 +188,8 @@ public class OmnityPerspectiveMatrix
     }
     // Custom hook replaces the built-in math entirely; matrixMode is ignored here unless the hook
     // uses it.
-    float v_inverse = 2.0f*near / (right - left);
-    float u_inverse = 2.0f*near / (top-bottom);
+    float scaleX = 2.0f*near / (right - left);
+    float scaleY = 2.0f*near / (top-bottom);
     // c and b shift the frustum centre; both are zero when the left/right and top/bottom extents
     // are equal, giving a symmetric matrix.
     float c = (right + left) / (right - left);
@@ -199,13 +199,13 @@ public class OmnityPerspectiveMatrix
     float a = - (far + near) / (far - near);
     float z = -(2.0f*far*near) / (far-near);
     // Row 3 copies -z_eye into w for the perspective divide.
-    float y = -1.0f;
+    float w = -1.0f;
 
     Matrix4x4 retVal = new Matrix4x4 {
-      [0, 0] = v_inverse, [0, 1] = 0, [0, 2] = c, [0, 3] = 0,
-      [1, 0] = 0, [1, 1] = u_inverse, [1, 2] = b, [1, 3] = 0,
+      [0, 0] = scaleX, [0, 1] = 0, [0, 2] = c, [0, 3] = 0,
+      [1, 0] = 0, [1, 1] = scaleY, [1, 2] = b, [1, 3] = 0,
       [2, 0] = 0, [2, 1] = 0, [2, 2] = a, [2, 3] = z,
-      [3, 0] = 0, [3, 1] = 0, [3, 2] = y, [3, 3] = 0
+      [3, 0] = 0, [3, 1] = 0, [3, 2] = w, [3, 3] = 0
     };
 
     return retVal;
@@ -254,9 +254,9 @@ public class OmnityPerspectiveMatrix
 
     // Cached matrix; rebuilt only on the first call or when flipHorizontal has changed since the
     // last build.
-    if ( (lastComputedWasHorizontal == null) || (lastComputedWasHorizontal!=flipHorizontal))
+    if ( (lastComputedFlipHorizontal == null) || (lastComputedFlipHorizontal!=flipHorizontal))
     {
-       lastComputedWasHorizontal = flipHorizontal;
+       lastComputedFlipHorizontal = flipHorizontal;
        orthographicProjectionMatrix = MakeMatrixOrthographic();
     }
     return orthographicProjectionMatrix;
@@ -559,8 +559,7 @@ public class OmnityFileChooser
   // Config stuff.
   GUILayout.Label(title);
   GUILayout.FlexibleSpace();
-  var trymeString = (fileBoxExpanded ? "-" : "+");
-  if (GUILayout.Button(trymeString))
+  if (GUILayout.Button(fileBoxExpanded ? "-" : "+"))
   {
    fileBoxExpanded = !fileBoxExpanded;
   }
@@ -600,15 +599,14 @@ public class OmnityFileChooser
      configXMLFilename2 = cfg;
      changed = true;
     }
-    var checkBool = cfg == configXMLFilename_Default;
-    var check = GUILayout.Toggle(checkBool, checkBool ? "default" : string.Empty, GUILayout.Width(150));
-    if (check != checkBool)
+    var isDefault = cfg == configXMLFilename_Default;
+    var ticked = GUILayout.Toggle(isDefault, isDefault ? "default" : string.Empty, GUILayout.Width(150));
+    if (ticked != isDefault)
     {
      // Ticking a box also selects that file. Unticking clears the default and deletes the INI
      // file.
-     checkBool = !checkBool;        //i.e.  check   :)
-     changedDefault = checkBool;
-     if (checkBool)
+     changedDefault = ticked;
+     if (ticked)
       configXMLFilename2 = cfg;
      changed = true;
     }
@@ -630,12 +628,12 @@ public class OmnityFileChooser
     return (System.IO.Path.Combine( defaultConfigPath_relativeTo_Bundle2, file));
  }
 
- private void SetCurrentConfig(bool p, Omnity anOmnity)
+ private void SetCurrentConfig(bool makeDefault, Omnity anOmnity)
  {
 
   try
   {
-   if (p)
+   if (makeDefault)
    {
     configXMLFilename_Default = configXMLFilename2;
     // The INI file holds one line: the default config's file name.
@@ -673,10 +671,10 @@ public class OmnityFileChooser
      // match becomes both the current and the default config.
      if (cfg.Trim().Contains(fileExtension))
      {
-      var betterCfg = cfg.Trim();
-      if (System.IO.File.Exists(AddConfigPath(betterCfg)))
+      var cfgName = cfg.Trim();
+      if (System.IO.File.Exists(AddConfigPath(cfgName)))
       {
-       configXMLFilename_Default = configXMLFilename2 = betterCfg;
+       configXMLFilename_Default = configXMLFilename2 = cfgName;
        break;
       }
      }
