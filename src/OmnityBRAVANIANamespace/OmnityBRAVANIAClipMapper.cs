@@ -118,15 +118,15 @@ namespace OmnityBRAVANIANamespace
 			Omnity.onSaveCompleteCallback += this.Save;
 		}
 
-		public void ReconnectTextures(Omnity anOmnity, Texture tt)
+		public void ReconnectTextures(Omnity anOmnity, Texture tex)
 		{
 			if(!anOmnity.PluginEnabled(OmnityPluginsIDs.ClipMapperBRAVANIA) )
 				return;
 			
-			if(tt != null)
+			if(tex != null)
 			{
-				tt.filterMode = textureFilterMode;
-				tt.wrapMode = textureWrapMode;
+				tex.filterMode = textureFilterMode;
+				tex.wrapMode = textureWrapMode;
 			}
 
 			// Every known shape is hidden first, so shapes left over from a larger subclip list
@@ -185,7 +185,7 @@ namespace OmnityBRAVANIANamespace
 
 				}
 
-				screenShapes[dex].renderer.material.mainTexture = tt;
+				screenShapes[dex].renderer.material.mainTexture = tex;
 
 				screenShapes[dex].renderer.enabled = true;
 
@@ -303,8 +303,7 @@ namespace OmnityBRAVANIANamespace
 		
 		string configPath(Omnity anOmnity)
 		{	
-			string rawOmniPath = OmnityLoader.AddSpecialConfigPath(anOmnity, filename);
-			return rawOmniPath;
+			return OmnityLoader.AddSpecialConfigPath(anOmnity, filename);
 		}		
 		
 		void Save(Omnity anOmnity)
@@ -341,38 +340,38 @@ namespace OmnityBRAVANIANamespace
 			
 			if (BeginExpanderSimple(expanderHash + "key", "Keywords", "Keywords", true))
 			{
-				foreach (var item in listOfPotentialKeywords)
+				foreach (var keywordGroup in listOfPotentialKeywords)
 				{
 					
-					foreach (var nestedItem in item)
+					foreach (var keyword in keywordGroup)
 					{
 						// An active keyword is shown in brackets, and clicking it turns it off.
-						if(listOfActiveKeyWords.Contains(nestedItem))
+						if(listOfActiveKeyWords.Contains(keyword))
 						{
-							if (GUILayout.Button("[" + nestedItem + "]"))
+							if (GUILayout.Button("[" + keyword + "]"))
 							{
-								listOfActiveKeyWords.Remove(nestedItem);
+								listOfActiveKeyWords.Remove(keyword);
 								refresh = true;
 							}
 						}
 						else
-						if (GUILayout.Button(nestedItem))
+						if (GUILayout.Button(keyword))
 						{
 							//First remove all in the collection of mutually exclusive keywords
 							foreach (var group in listOfPotentialKeywords)
 							{
-								foreach (var laterNestedItem in group)
+								foreach (var groupKeyword in group)
 								{
-									if(nestedItem == laterNestedItem)
+									if(keyword == groupKeyword)
 									{
-										foreach (var veryLaterNestedItem in group)
+										foreach (var exclusiveKeyword in group)
 										{
-											listOfActiveKeyWords.Remove(veryLaterNestedItem);
+											listOfActiveKeyWords.Remove(exclusiveKeyword);
 										}
 									}
 								}
 							}
-							listOfActiveKeyWords.Add(nestedItem);
+							listOfActiveKeyWords.Add(keyword);
 							refresh = true;
 						}
 						BR();
@@ -406,7 +405,7 @@ namespace OmnityBRAVANIANamespace
 
 			BR ();
 
-			Vector4 stat = equirectangularRaycastThetaPhi;
+			Vector4 oldThetaPhi = equirectangularRaycastThetaPhi;
 			
 			DrawFOVWidget (expanderHash + "screen", "Mapping", 
 			               ref equirectangularRaycastThetaPhi.x, 
@@ -418,7 +417,7 @@ namespace OmnityBRAVANIANamespace
 			               new Vector3 (0, 90,45),
 			               new Vector3 (0, -90, -45));
 			
-			if(stat != equirectangularRaycastThetaPhi)
+			if(oldThetaPhi != equirectangularRaycastThetaPhi)
 			{
 				refresh = true;
 			}
