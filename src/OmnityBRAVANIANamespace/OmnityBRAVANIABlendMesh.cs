@@ -33,10 +33,10 @@ namespace OmnityBRAVANIANamespace
         static Dictionary<string, int> tokenList;
 
         public void Read(string filename) { 
-            string[] fileLinesString = File.ReadAllLines(filename);
-            for (int i = 0; i < fileLinesString.Length; i++)
+            string[] fileLines = File.ReadAllLines(filename);
+            for (int i = 0; i < fileLines.Length; i++)
             {
-                string text = fileLinesString[i].Trim();
+                string text = fileLines[i].Trim();
 
                 // Tabs and runs of spaces are collapsed so that splitting on one space gives no
                 // empty tokens. The vertex and face parsers depend on exact token counts.
@@ -53,7 +53,7 @@ namespace OmnityBRAVANIANamespace
                 // Blank lines and lines of two characters or fewer are skipped without a message.
                 if (text.Length <= 2) continue;
 
-                string[] token = text.Split(" "[0]);
+                string[] token = text.Split(' ');
                 // A key with no value is logged and skipped.
                 if (token.Length < 2)
                 {
@@ -61,15 +61,15 @@ namespace OmnityBRAVANIANamespace
                     continue;
                 }
 
-                string surfaceToken = token[0];
-                string surfaceToken1 = token[1];
+                string key = token[0];
+                string value = token[1];
 
-                switch (surfaceToken)
+                switch (key)
                 {
                     // Everything after the key is rejoined with single spaces, so a multi-word
                     // version is kept whole.
                     case "OPENMESH":
-                        OPENMESH_version = surfaceToken1;
+                        OPENMESH_version = value;
                         if (token.Length > 2)
                         {
                             for (int x = 2; x < token.Length; x++)
@@ -79,75 +79,75 @@ namespace OmnityBRAVANIANamespace
                         }
                     break;
                     case "MAPPING":
-                        MAPPING = surfaceToken1;
+                        MAPPING = value;
                         break;
                     case "SAMPLING":
-                        SAMPLING = surfaceToken1;
+                        SAMPLING = value;
                         break;
                     case "PROJECTION":
-                        PROJECTION = surfaceToken1;
+                        PROJECTION = value;
                         break;
                     case "VERTICES":
                         // If TryParse fails it writes 0 into the field, replacing any earlier
                         // value. For example, a bad ORTHO_RIGHT turns its default of 1 into 0.
-                        int.TryParse(surfaceToken1, out vertices);
+                        int.TryParse(value, out vertices);
                         break;
                     case "FACES":
-                        int.TryParse(surfaceToken1, out faces);
+                        int.TryParse(value, out faces);
                         break;
                     case "PERSPECTIVE_XOFFSET":
-                        float.TryParse(surfaceToken1, out frustum.XOffset);
+                        float.TryParse(value, out frustum.XOffset);
                         break;
                     case "PERSPECTIVE_YOFFSET":
-                        float.TryParse(surfaceToken1, out frustum.YOffset);
+                        float.TryParse(value, out frustum.YOffset);
                         break;
                     case "PERSPECTIVE_ZOFFSET":
-                        float.TryParse(surfaceToken1, out frustum.ZOffset);
+                        float.TryParse(value, out frustum.ZOffset);
                         break;
                     case "NATIVEXRES":
-                        int.TryParse(surfaceToken1, out NATIVEXRES);
+                        int.TryParse(value, out NATIVEXRES);
                         break;
                     case "NATIVEYRES":
-                        int.TryParse(surfaceToken1, out NATIVEYRES);
+                        int.TryParse(value, out NATIVEYRES);
                         break;
                     case "ORTHO_LEFT":
-                        float.TryParse(surfaceToken1, out ORTHO_LEFT);
+                        float.TryParse(value, out ORTHO_LEFT);
                         break;
                     case "ORTHO_RIGHT":
-                        float.TryParse(surfaceToken1, out ORTHO_RIGHT);
+                        float.TryParse(value, out ORTHO_RIGHT);
                         break;
 
                     case "ORTHO_TOP":
-                        float.TryParse(surfaceToken1, out ORTHO_TOP);
+                        float.TryParse(value, out ORTHO_TOP);
                         break;
                     case "ORTHO_BOTTOM":
-                        float.TryParse(surfaceToken1, out ORTHO_BOTTOM);
+                        float.TryParse(value, out ORTHO_BOTTOM);
                         break;
                     // The ROLL, PITCH and YAW keys fill fields with different names. The
                     // adjustments at the end of Read follow these field names.
                     case "PERSPECTIVE_ROLL":
-                        float.TryParse(surfaceToken1, out frustum.ViewAngleC_Pitch);
+                        float.TryParse(value, out frustum.ViewAngleC_Pitch);
                         break;
                     case "PERSPECTIVE_PITCH":
-                        float.TryParse(surfaceToken1, out frustum.ViewAngleB_Yaw);
+                        float.TryParse(value, out frustum.ViewAngleB_Yaw);
                         break;
                     case "PERSPECTIVE_YAW":
-                        float.TryParse(surfaceToken1, out frustum.ViewAngleA_Roll);
+                        float.TryParse(value, out frustum.ViewAngleA_Roll);
                         break;
                     case "PERSPECTIVE_LEFT":
-                        float.TryParse(surfaceToken1, out frustum.LeftAngle);
+                        float.TryParse(value, out frustum.LeftAngle);
                         break;
                     case "PERSPECTIVE_RIGHT":
-                        float.TryParse(surfaceToken1, out frustum.RightAngle);
+                        float.TryParse(value, out frustum.RightAngle);
                         break;
                     case "PERSPECTIVE_TOP":
-                        float.TryParse(surfaceToken1, out frustum.TopAngle);
+                        float.TryParse(value, out frustum.TopAngle);
                         break;
                     case "PERSPECTIVE_BOTTOM":
-                        float.TryParse(surfaceToken1, out frustum.BottomAngle);
+                        float.TryParse(value, out frustum.BottomAngle);
                         break;
                     case "GAMMA":
-                        float.TryParse(surfaceToken1, out frustum.Gamma);
+                        float.TryParse(value, out frustum.Gamma);
                         break;
                     default:
                         // Lines matching no key are tried as a vertex (five numbers) and then as a
@@ -166,7 +166,7 @@ namespace OmnityBRAVANIANamespace
                             meshFaces.Add(f);
                             continue;
                         }
-                        UnityEngine.Debug.Log("UNKOWN PARAMETER " + surfaceToken + " in " + text + " in " + filename);
+                        UnityEngine.Debug.Log("UNKOWN PARAMETER " + key + " in " + text + " in " + filename);
 
                         break;
                 }
@@ -206,13 +206,12 @@ namespace OmnityBRAVANIANamespace
         public static bool IsMeshFace(string s)
         {
             // Brackets are stripped, so "[0 1 2]" and "0 1 2" both count as faces.
-            string[] parts = s.Replace("]", string.Empty).Replace("[", string.Empty).Trim().Split(" "[0]);
+            string[] parts = s.Replace("]", string.Empty).Replace("[", string.Empty).Trim().Split(' ');
 
             if (parts.Length != 3) return false;
-            int i = 0;
             foreach (string part in parts)
             {
-                if (!int.TryParse(part, out i)) return false;
+                if (!int.TryParse(part, out _)) return false;
             }
             return true;
         }
@@ -221,7 +220,7 @@ namespace OmnityBRAVANIANamespace
         {
             if (!IsMeshFace(s)) return null;
             MeshFace mF = new MeshFace();
-            string[] parts = s.Replace("]", string.Empty).Replace("[", string.Empty).Trim().Split(" "[0]);
+            string[] parts = s.Replace("]", string.Empty).Replace("[", string.Empty).Trim().Split(' ');
             int i = 0;
             try
             {
@@ -251,12 +250,11 @@ namespace OmnityBRAVANIANamespace
 
         public static bool IsMeshVertex(string s)
         {
-            string[] parts = s.Split(" "[0]);
+            string[] parts = s.Split(' ');
             if (parts.Length != 5) return false;
-            float f = 0f;
             foreach (string part in parts)
             {
-                if (!float.TryParse(part, out f)) return false;
+                if (!float.TryParse(part, out _)) return false;
             }
             return true;
         }
@@ -265,7 +263,7 @@ namespace OmnityBRAVANIANamespace
         {
             if (!IsMeshVertex(s)) return null;
             MeshVertex mv = new MeshVertex();
-            string[] parts = s.Split(" "[0]);
+            string[] parts = s.Split(' ');
             int i = 0;
             mv.XY = new Vector2(float.Parse(parts[i++]), float.Parse(parts[i++]));
             // IsMeshVertex accepts any number here, so the intensity is read as a number and its
