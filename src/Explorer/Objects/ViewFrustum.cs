@@ -280,7 +280,7 @@ namespace Explorer.Objects {
 			Vector3 forward = localForwardVector;
 			Vector3 up = localUpVector;
 			// The right vector is derived from the up and forward vectors as given. The up vector
-			// is then re-orthogonalized on line 287, so the y part of the radix offset uses the
+			// is then re-orthogonalized below, so the y part of the radix offset uses the
 			// unnormalized input up vector.
 			Vector3 vright = Vector3.Cross(up, forward).normalized;
 			vstartOffset += vright * localRadixOffset.x + up * localRadixOffset.y + forward * localRadixOffset.z;
@@ -537,7 +537,7 @@ namespace Explorer.Objects {
 				isEllipsoidal = XmlParser.ParseBoolAttribute ("isCircular", rootElem, isEllipsoidal);
 				isEllipsoidal = XmlParser.ParseBoolAttribute ("isEllipsoidal", rootElem, isEllipsoidal);
 				// Every property setter rebuilds the mesh, so parsing rebuilds it once per
-				// attribute, and once more on line 530.
+				// attribute, and once more by the CreateMesh call below.
 				fieldOfView = XmlParser.ParseFloatAttribute ("fieldOfView", rootElem, fieldOfView);
 				aspectRatio = XmlParser.ParseFloatAttribute ("aspectRatio", rootElem, aspectRatio);
 				startOffset = XmlParser.ParseFloatAttribute ("startOffset", rootElem, startOffset);
@@ -605,14 +605,14 @@ namespace Explorer.Objects {
 
 			// The position is taken relative to the camera's transform origin, so the world-space
 			// offset stays small enough for single-precision Unity transforms.
-			Ranger.Vector3 origin = (Ranger.Vector3)(parent.worldPosition - explorerCamera.transformOrigin);
+			Ranger.Vector3 origin = parent.worldPosition - explorerCamera.transformOrigin;
 			gameObject.transform.localPosition = (Vector3)origin;
 			gameObject.transform.localRotation = parent.orientation;
 
 			Vector3[] currentVertices = new Vector3[vertices.Length * 4];
 			for (int i = 0; i < vertices.Length / 2; i++) {
 				// The distances use the endpoints rotated by the parent orientation, which matches
-				// the rotation applied to the game object on line 571.
+				// the rotation applied to the game object above.
 				double distance1_fixed = (origin + (Ranger.Vector3)(parent.orientation * vertices [2 * i])).magnitude;
 				double distance2_fixed = (origin + (Ranger.Vector3)(parent.orientation * vertices [2 * i + 1])).magnitude;
 				// The quad half-width grows with distance, so the line keeps a steady screen
