@@ -1,6 +1,3 @@
-using UnityEngine;
-using System.Collections;
-
 namespace omnitymono.DLLExports
 {
     partial class FinalPassShaderOmnity4
@@ -9,9 +6,10 @@ namespace omnitymono.DLLExports
         /// Read-only text of the whole shader asset named "Mitebex/Omnity/FinalPass4", including
         /// every keyword variant for OpenGL, Direct3D 9 and Direct3D 11. Every read returns the
         /// same characters. All pieces of the big expression below are string constants, so C#
-        /// joins them into one literal when the code is built. At run time each read costs only one
-        /// concatenation with the empty start value. The text is consumed as a finished shader, so
-        /// any edit has to keep it valid shader syntax for all three back ends at once.
+        /// joins them into one literal when the code is built. The text is consumed as a finished
+        /// shader, so any edit has to keep it valid shader syntax for all three back ends at once.
+        /// Callers that build a material from it each time get a new shader object each time, so
+        /// caching the result on the caller's side avoids repeated shader creation.
         /// </summary>
         private static string compiled
         {
@@ -19,10 +17,6 @@ namespace omnitymono.DLLExports
             // fail and never depends on call order.
             get
             {
-                // Starting from string.Empty means the result is never null even if the expression
-                // below were emptied. The += then yields exactly the literal text.
-                string shader = string.Empty;
-
                 // Structure: one Properties block, one SubShader with one Pass, a "vp" program
                 // with nine vertex sub-programs and an "fp" program with nine fragment
                 // sub-programs. The nine are three keyword variants (OMNIMAP_MULTISAMPLE_OFF,
@@ -33,7 +27,7 @@ namespace omnitymono.DLLExports
                 // backslash ends the C# literal early, and dropping a \r\n joins two shader lines,
                 // which breaks directives such as #ifdef and #line that must stand on their own
                 // line.
-                shader += "Shader \"Mitebex/Omnity/FinalPass4\"\r\n" +
+                return "Shader \"Mitebex/Omnity/FinalPass4\"\r\n" +
                     "{\r\n" +
                     "\tProperties\r\n" +
                     "\t{\r\n" +
@@ -2539,11 +2533,6 @@ namespace omnitymono.DLLExports
                     "\t\t}\r\n" +
                     "\t}\r\n" +
                     "}\r\n";
-
-                // Returns the full text on every call. Callers that build a material from it each
-                // time get a new shader object each time, so caching the result on the caller's
-                // side avoids repeated shader creation.
-                return shader;
             }
         }
     }
